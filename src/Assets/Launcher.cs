@@ -16,4 +16,5 @@ public partial class Launcher : MonoBehaviour
             Instantiate(ballPrefab);
         }
     }
+    public GameObject ballPrefab;
 }
