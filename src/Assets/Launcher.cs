@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Launcher : MonoBehaviour
+public class Launcher : MonoBehaviour
 {
     // Start is called before the first frame update
     void Start()
